@@ -1,0 +1,7 @@
+namespace Constants {
+    public class CommandNames : TALMEBEX.Infrastructure.Interface.Constants.CommandNames {
+        
+        public CommandNames() {
+        }
+    }
+}

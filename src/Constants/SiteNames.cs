@@ -1,0 +1,7 @@
+namespace Constants {
+    public class UIExtensionSiteNames : TALMEBEX.Infrastructure.Interface.Constants.UIExtensionSiteNames {
+        
+        public UIExtensionSiteNames() {
+        }
+    }
+}

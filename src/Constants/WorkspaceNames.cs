@@ -1,0 +1,7 @@
+namespace Constants {
+    public class WorkspaceNames : TALMEBEX.Infrastructure.Interface.Constants.WorkspaceNames {
+        
+        public WorkspaceNames() {
+        }
+    }
+}
