@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using TALMEBEX.Services.FoodManagement.Proxy;
+using TALMEBEX.Proxy.FoodManagement.FoodManagementService;
 using TALMEBEX.Infrastructure.Interface;
 using System.Windows.Forms;
 using System.ServiceModel;

@@ -1,3 +1,4 @@
+namespace TALMEBEX.Proxy.FoodManagement.FoodManagementService {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(ConfigurationName="IFoodManagementService")]
 public interface IFoodManagementService {
@@ -241,4 +242,5 @@ public interface IFoodManagementService {
     System.IAsyncResult BeginGetProfileFallbacksReadOnly(System.Guid sessionId, System.AsyncCallback callback, object asyncState);
     
     TALMEBEX.Services.FoodManagement.BusinessObjects.ProfileFallbackReadOnlyDatasetEntity EndGetProfileFallbacksReadOnly(System.IAsyncResult result);
+}
 }
