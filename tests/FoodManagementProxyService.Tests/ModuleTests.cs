@@ -2,7 +2,7 @@ using Microsoft.Practices.CompositeUI;
 using TALMEBEX.FoodManagementProxyService;
 using Xunit;
 
-namespace FoodManagementProxyService.Tests
+namespace BackEnd.Tests
 {
     public class ModuleTests
     {
@@ -14,7 +14,7 @@ namespace FoodManagementProxyService.Tests
 
             new ModuleInitializer(root).AddServices();
 
-            Assert.IsType<TALMEBEX.FoodManagementProxyService.FoodManagementProxyService>(
+            Assert.IsType<FoodManagementProxyService>(
                 root.Services.Get<IFoodManagementProxyService>(true));
         }
     }
