@@ -1494,13 +1494,13 @@ namespace TALMEBEX.FoodManagementProxyService
                 switch (fullset)
                 {
                     case 0:
-                        _asyncClient.BeginGetDetailProductsReadOnlyPartial(sessionId, GetDetailProductsReadOnlyPartialResult, null);
+                        _asyncClient.BeginGetDetailProductsReadOnlyPartial(sessionId, GetDetailProductsReadOnlyPartialResult, _asyncClient);
                         break;
                     case 1:
-                        _asyncClient.BeginGetDetailProductsReadOnly(sessionId, GetDetailProductsReadOnlyResult, null);
+                        _asyncClient.BeginGetDetailProductsReadOnly(sessionId, GetDetailProductsReadOnlyResult, _asyncClient);
                         break;
                     case 2:
-                        _asyncClient.BeginGetDetailProductsReadOnlyRebate(sessionId, GetDetailProductsReadOnlyRebateResult, null);
+                        _asyncClient.BeginGetDetailProductsReadOnlyRebate(sessionId, GetDetailProductsReadOnlyRebateResult, _asyncClient);
                         break;
                 }
             }
@@ -1516,10 +1516,11 @@ namespace TALMEBEX.FoodManagementProxyService
         private void GetDetailProductsReadOnlyResult(IAsyncResult result)
         {
             DetailProductReadOnlyDatasetEntity detailProductReadOnlyDatasetEntity = null;
+            FoodManagementServiceClient client = (FoodManagementServiceClient)result.AsyncState;
             try
             {
-                detailProductReadOnlyDatasetEntity = _asyncClient.EndGetDetailProductsReadOnly(result);
-                _asyncClient.Close();
+                detailProductReadOnlyDatasetEntity = client.EndGetDetailProductsReadOnly(result);
+                client.Close();
                 if (this.DetailProductAvailableEvent != null)
                 {
                     //Fire the DetailProduct Available Event.
@@ -1529,8 +1530,8 @@ namespace TALMEBEX.FoodManagementProxyService
             catch (TimeoutException tomEx)
             {
 
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
 
                 MsgBoxResult msgResult = ReThrowException(tomEx, _timesTried == 10);
                 if (msgResult.Equals(MsgBoxResult.Retry))
@@ -1555,8 +1556,8 @@ namespace TALMEBEX.FoodManagementProxyService
             }
             catch (FaultException<TALMEBEXServiceException> fex) //This Fault Exception is raised when form Service layer
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
@@ -1570,15 +1571,15 @@ namespace TALMEBEX.FoodManagementProxyService
             }
             catch (FaultException fex) //This Fault Exception may be generated from WCF
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 ReThrowException(fex);
 
             }
             catch (Exception ex)
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 MsgBoxResult msgResult = ReThrowException(ex);
                 if (msgResult.Equals(MsgBoxResult.Retry))
                 {
@@ -1598,10 +1599,11 @@ namespace TALMEBEX.FoodManagementProxyService
         private void GetDetailProductsReadOnlyPartialResult(IAsyncResult result)
         {
             DetailProductReadOnlyDatasetEntity detailProductReadOnlyDatasetEntity = null;
+            FoodManagementServiceClient client = (FoodManagementServiceClient)result.AsyncState;
             try
             {
-                detailProductReadOnlyDatasetEntity = _asyncClient.EndGetDetailProductsReadOnlyPartial(result);
-                _asyncClient.Close();
+                detailProductReadOnlyDatasetEntity = client.EndGetDetailProductsReadOnlyPartial(result);
+                client.Close();
                 if (this.DetailProductAvailableEvent != null)
                 {
                     //Fire the DetailProduct Available Event.
@@ -1611,8 +1613,8 @@ namespace TALMEBEX.FoodManagementProxyService
             catch (TimeoutException tomEx)
             {
 
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
 
                 MsgBoxResult msgResult = ReThrowException(tomEx, _timesTried == 10);
                 if (msgResult.Equals(MsgBoxResult.Retry))
@@ -1637,8 +1639,8 @@ namespace TALMEBEX.FoodManagementProxyService
             }
             catch (FaultException<TALMEBEXServiceException> fex) //This Fault Exception is raised when form Service layer
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
@@ -1652,15 +1654,15 @@ namespace TALMEBEX.FoodManagementProxyService
             }
             catch (FaultException fex) //This Fault Exception may be generated from WCF
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 ReThrowException(fex);
 
             }
             catch (Exception ex)
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 MsgBoxResult msgResult = ReThrowException(ex);
                 if (msgResult.Equals(MsgBoxResult.Retry))
                 {
@@ -1679,10 +1681,11 @@ namespace TALMEBEX.FoodManagementProxyService
         private void GetDetailProductsReadOnlyRebateResult(IAsyncResult result)
         {
             DetailProductReadOnlyDatasetEntity detailProductReadOnlyDatasetEntity = null;
+            FoodManagementServiceClient client = (FoodManagementServiceClient)result.AsyncState;
             try
             {
-                detailProductReadOnlyDatasetEntity = _asyncClient.EndGetDetailProductsReadOnlyRebate(result);
-                _asyncClient.Close();
+                detailProductReadOnlyDatasetEntity = client.EndGetDetailProductsReadOnlyRebate(result);
+                client.Close();
                 if (this.DetailProductAvailableEvent != null)
                 {
                     //Fire the DetailProduct Available Event.
@@ -1692,8 +1695,8 @@ namespace TALMEBEX.FoodManagementProxyService
             catch (TimeoutException tomEx)
             {
 
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
 
                 MsgBoxResult msgResult = ReThrowException(tomEx, _timesTried == 10);
                 if (msgResult.Equals(MsgBoxResult.Retry))
@@ -1718,8 +1721,8 @@ namespace TALMEBEX.FoodManagementProxyService
             }
             catch (FaultException<TALMEBEXServiceException> fex) //This Fault Exception is raised when form Service layer
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
@@ -1733,15 +1736,15 @@ namespace TALMEBEX.FoodManagementProxyService
             }
             catch (FaultException fex) //This Fault Exception may be generated from WCF
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 ReThrowException(fex);
 
             }
             catch (Exception ex)
             {
-                if (_asyncClient != null)
-                    _asyncClient.Abort();
+                if (client != null)
+                    client.Abort();
                 MsgBoxResult msgResult = ReThrowException(ex);
                 if (msgResult.Equals(MsgBoxResult.Retry))
                 {

@@ -115,16 +115,23 @@ namespace BackEnd.Tests
             using (DetailProductServer())
             {
                 FoodManagementProxyService proxy = (FoodManagementProxyService)Module.Load();
-                DetailProductReadOnlyDatasetEntity delivered = null;
-                AutoResetEvent available = new AutoResetEvent(false);
-                proxy.DetailProductAvailable += (sender, e) => { delivered = e.Data; available.Set(); };
+                List<string> delivered = new List<string>();
+                SemaphoreSlim available = new SemaphoreSlim(0);
+                proxy.DetailProductAvailable += (sender, e) => { lock (delivered) delivered.Add(Upcs(e.Data)[0]); available.Release(); };
 
                 foreach (var fullset in new[] { Tuple.Create(0, "partial"), Tuple.Create(1, "full-1"), Tuple.Create(2, "rebate") })
                 {
                     proxy.GetDetailProductsReadOnlyAsync(fullset.Item1);
-                    Assert.True(available.WaitOne(TimeSpan.FromSeconds(30)));
-                    Assert.Equal(fullset.Item2, Upcs(delivered)[0]);
+                    Assert.True(available.Wait(TimeSpan.FromSeconds(30)));
+                    Assert.Equal(fullset.Item2, delivered.Last());
                 }
+
+                // Two calls at once: each set is delivered.
+                delivered.Clear();
+                proxy.GetDetailProductsReadOnlyAsync(0);
+                proxy.GetDetailProductsReadOnlyAsync(2);
+                Assert.True(available.Wait(TimeSpan.FromSeconds(30)) && available.Wait(TimeSpan.FromSeconds(30)));
+                Assert.Equal(new[] { "partial", "rebate" }, delivered.OrderBy(upc => upc));
             }
         }
 
