@@ -1443,7 +1443,7 @@ namespace TALMEBEX.FoodManagementProxyService
                         IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
                         wf.Authenticate();
                     }
-                    profileFallbackVariableDataset = GetProfileFallbacks(suppressRelogin);
+                    profileFallbackVariableDataset = GetProfileFallbacks(false);
                 }
                 else
                     ReThrowException(fex);

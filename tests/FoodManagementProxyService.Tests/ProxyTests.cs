@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.Practices.CompositeUI;
 using TALMEBEX.FoodManagementProxyService;
 using TALMEBEX.Infrastructure.Interface;
@@ -203,6 +204,16 @@ namespace BackEnd.Tests
 
                 Assert.Equal("Infant formula", rules.FoodRuleReadOnlyList.Single().Name);
                 Assert.Equal(root.Items["SessionID"], rules.SessionID);
+
+                // With the sign-in suppressed at first, the call signs in when it asks again.
+                server.Put("ProfileFallbacksReadOnly.xml", new ProfileFallbackReadOnlyDatasetEntity { ProfileFallbackReadOnlyList = new[] { new ProfileFallbackReadOnly { Fallback = 2 } } });
+                WorkItem signedOut = Module.Root(true, false);
+                IFoodManagementProxyService suppressing = Module.Load(signedOut);
+                Task<ProfileFallbackReadOnlyDatasetEntity> fallbacks = Task.Run(() => suppressing.GetProfileFallbacks(true));
+
+                Assert.True(fallbacks.Wait(TimeSpan.FromSeconds(30)));
+                Assert.Equal(2, fallbacks.Result.ProfileFallbackReadOnlyList.Single().Fallback);
+                Assert.Equal(signedOut.Items["SessionID"], fallbacks.Result.SessionID);
             }
         }
 
