@@ -23,12 +23,10 @@ namespace TALMEBEX.FoodManagementProxyService
 
         #region Class Variables
 
-        private EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> DetailProductAvailableEvent;
         private WorkItem _workitem;
         private bool _isConnected;
         private string _endPoint;
         private int _timesTried;
-        private FoodManagementServiceClient _asyncClient;
 
         #endregion
 
@@ -41,38 +39,8 @@ namespace TALMEBEX.FoodManagementProxyService
 
 
         #region Events
-        [EventPublication("DetailProductsAvailable", PublicationScope.Global)]
-        public event EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> DetailProductAvailable
-        {
-            add
-            {
-                EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> handler = DetailProductAvailableEvent;
-                EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> combinedHandler;
-
-                do
-                {
-                    combinedHandler = handler;
-                    EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> newHandler =
-                        (EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>>)Delegate.Combine(combinedHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref DetailProductAvailableEvent,
-                                 newHandler, combinedHandler);
-                } while ((object)handler != (object)combinedHandler);
-            }
-            remove
-            {
-                EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> handler = DetailProductAvailableEvent;
-                EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> combinedHandler;
-
-                do
-                {
-                    combinedHandler = handler;
-                    EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> newHandler =
-                        (EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>>)Delegate.Remove(combinedHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref DetailProductAvailableEvent,
-                                  newHandler, combinedHandler);
-                } while ((object)handler != (object)combinedHandler);
-            }
-        }
+        [EventPublication(Constants.EventTopicNames.DetailProductsAvailable, PublicationScope.Global)]
+        public event EventHandler<TALMEBEX.Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>> DetailProductAvailable;
         #endregion
 
 
@@ -286,7 +254,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                manufacturerDataset = (ManufacturerDatasetEntity)client.GetManufacturers(sessionId);
+                manufacturerDataset = client.GetManufacturers(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -324,8 +292,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     manufacturerDataset = GetManufacturers();
                 }
                 else
@@ -411,8 +378,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -462,7 +428,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                foodDataset = (FoodDatasetEntity)client.GetFoods(sessionId);
+                foodDataset = client.GetFoods(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -499,8 +465,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     foodDataset = GetFoods();
                 }
                 else
@@ -581,8 +546,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -670,8 +634,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -723,7 +686,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                foodRulesDataset = (FoodRulesDatasetEntity)client.GetFoodRules(sessionId);
+                foodRulesDataset = client.GetFoodRules(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -760,8 +723,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     foodRulesDataset = GetFoodRules();
                 }
                 else
@@ -805,7 +767,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                modelDataset = (ModelDatsetEntity)client.GetModels(sessionId);
+                modelDataset = client.GetModels(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -842,8 +804,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     modelDataset = GetModels();
                 }
                 else
@@ -887,7 +848,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                participantProfileDataset = (ParticipantProfilesDatasetEntity)client.GetParticipantProfiles(sessionId);
+                participantProfileDataset = client.GetParticipantProfiles(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -924,8 +885,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     participantProfileDataset = GetParticipantProfiles();
                 }
                 else
@@ -1006,8 +966,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -1095,8 +1054,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -1184,8 +1142,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -1236,7 +1193,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                foodRulesDataset = (FoodRulesReadOnlyDatasetEntity)client.GetFoodRulesReadOnly(sessionId);
+                foodRulesDataset = client.GetFoodRulesReadOnly(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -1273,8 +1230,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     foodRulesDataset = GetFoodRulesReadOnly();
                 }
                 else
@@ -1317,7 +1273,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                foodRulesDataset = (FoodRulesReadOnlyDatasetEntity)client.GetFoodRulesReadOnly(sessionId);
+                foodRulesDataset = client.GetFoodRulesReadOnly(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -1356,8 +1312,7 @@ namespace TALMEBEX.FoodManagementProxyService
                     {
                         _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                        IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                        wf.Authenticate();
+                        this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     }
                     foodRulesDataset = GetFoodRulesReadOnly();
                 }
@@ -1401,7 +1356,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                profileFallbackVariableDataset = (ProfileFallbackReadOnlyDatasetEntity)client.GetProfileFallbacksReadOnly(sessionId);
+                profileFallbackVariableDataset = client.GetProfileFallbacksReadOnly(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -1440,8 +1395,7 @@ namespace TALMEBEX.FoodManagementProxyService
                     {
                         _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                        IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                        wf.Authenticate();
+                        this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     }
                     profileFallbackVariableDataset = GetProfileFallbacks(false);
                 }
@@ -1479,7 +1433,7 @@ namespace TALMEBEX.FoodManagementProxyService
         }
         public void GetDetailProductsReadOnlyAsync(int fullset)
         {
-            _asyncClient = new FoodManagementServiceClient(_endPoint);
+            FoodManagementServiceClient client = new FoodManagementServiceClient(_endPoint);
             try
             {
                 Guid sessionId = new Guid();
@@ -1494,13 +1448,13 @@ namespace TALMEBEX.FoodManagementProxyService
                 switch (fullset)
                 {
                     case 0:
-                        _asyncClient.BeginGetDetailProductsReadOnlyPartial(sessionId, GetDetailProductsReadOnlyPartialResult, _asyncClient);
+                        client.BeginGetDetailProductsReadOnlyPartial(sessionId, GetDetailProductsReadOnlyPartialResult, client);
                         break;
                     case 1:
-                        _asyncClient.BeginGetDetailProductsReadOnly(sessionId, GetDetailProductsReadOnlyResult, _asyncClient);
+                        client.BeginGetDetailProductsReadOnly(sessionId, GetDetailProductsReadOnlyResult, client);
                         break;
                     case 2:
-                        _asyncClient.BeginGetDetailProductsReadOnlyRebate(sessionId, GetDetailProductsReadOnlyRebateResult, _asyncClient);
+                        client.BeginGetDetailProductsReadOnlyRebate(sessionId, GetDetailProductsReadOnlyRebateResult, client);
                         break;
                 }
             }
@@ -1521,10 +1475,10 @@ namespace TALMEBEX.FoodManagementProxyService
             {
                 detailProductReadOnlyDatasetEntity = client.EndGetDetailProductsReadOnly(result);
                 client.Close();
-                if (this.DetailProductAvailableEvent != null)
+                if (this.DetailProductAvailable != null)
                 {
                     //Fire the DetailProduct Available Event.
-                    this.DetailProductAvailableEvent(this, new Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>(detailProductReadOnlyDatasetEntity));
+                    this.DetailProductAvailable(this, new Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>(detailProductReadOnlyDatasetEntity));
                 }
             }
             catch (TimeoutException tomEx)
@@ -1562,8 +1516,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     GetDetailProductsReadOnlyAsync(1);
                 }
                 else
@@ -1604,10 +1557,10 @@ namespace TALMEBEX.FoodManagementProxyService
             {
                 detailProductReadOnlyDatasetEntity = client.EndGetDetailProductsReadOnlyPartial(result);
                 client.Close();
-                if (this.DetailProductAvailableEvent != null)
+                if (this.DetailProductAvailable != null)
                 {
                     //Fire the DetailProduct Available Event.
-                    this.DetailProductAvailableEvent(this, new Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>(detailProductReadOnlyDatasetEntity));
+                    this.DetailProductAvailable(this, new Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>(detailProductReadOnlyDatasetEntity));
                 }
             }
             catch (TimeoutException tomEx)
@@ -1645,8 +1598,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     GetDetailProductsReadOnlyAsync(0);
                 }
                 else
@@ -1686,10 +1638,10 @@ namespace TALMEBEX.FoodManagementProxyService
             {
                 detailProductReadOnlyDatasetEntity = client.EndGetDetailProductsReadOnlyRebate(result);
                 client.Close();
-                if (this.DetailProductAvailableEvent != null)
+                if (this.DetailProductAvailable != null)
                 {
                     //Fire the DetailProduct Available Event.
-                    this.DetailProductAvailableEvent(this, new Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>(detailProductReadOnlyDatasetEntity));
+                    this.DetailProductAvailable(this, new Infrastructure.Interface.EventArgs<DetailProductReadOnlyDatasetEntity>(detailProductReadOnlyDatasetEntity));
                 }
             }
             catch (TimeoutException tomEx)
@@ -1727,8 +1679,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     GetDetailProductsReadOnlyAsync(2);
                 }
                 else
@@ -1789,13 +1740,13 @@ namespace TALMEBEX.FoodManagementProxyService
                 switch (fullset)
                 {
                     case 0:
-                        detailProductReadOnlyDatasetEntity = (DetailProductReadOnlyDatasetEntity)client.GetDetailProductsReadOnlyPartial(sessionId);
+                        detailProductReadOnlyDatasetEntity = client.GetDetailProductsReadOnlyPartial(sessionId);
                         break;
                     case 1:
-                        detailProductReadOnlyDatasetEntity = (DetailProductReadOnlyDatasetEntity)client.GetDetailProductsReadOnly(sessionId);
+                        detailProductReadOnlyDatasetEntity = client.GetDetailProductsReadOnly(sessionId);
                         break;
                     case 2:
-                        detailProductReadOnlyDatasetEntity = (DetailProductReadOnlyDatasetEntity)client.GetDetailProductsReadOnlyRebate(sessionId);
+                        detailProductReadOnlyDatasetEntity = client.GetDetailProductsReadOnlyRebate(sessionId);
                         break;
                 }
 
@@ -1836,8 +1787,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     detailProductReadOnlyDatasetEntity = GetDetailProductsReadOnly(fullset);
                 }
                 else
@@ -1882,13 +1832,13 @@ namespace TALMEBEX.FoodManagementProxyService
                 switch (fullset)
                 {
                     case 0:
-                        detailProductReadOnlyDatasetEntity = (DetailProductReadOnlyDatasetEntity)client.GetDetailProductsReadOnlyPartial(sessionId);
+                        detailProductReadOnlyDatasetEntity = client.GetDetailProductsReadOnlyPartial(sessionId);
                         break;
                     case 1:
-                        detailProductReadOnlyDatasetEntity = (DetailProductReadOnlyDatasetEntity)client.GetDetailProductsReadOnly(sessionId);
+                        detailProductReadOnlyDatasetEntity = client.GetDetailProductsReadOnly(sessionId);
                         break;
                     case 2:
-                        detailProductReadOnlyDatasetEntity = (DetailProductReadOnlyDatasetEntity)client.GetDetailProductsReadOnlyRebate(sessionId);
+                        detailProductReadOnlyDatasetEntity = client.GetDetailProductsReadOnlyRebate(sessionId);
                         break;
                 }
 
@@ -1931,8 +1881,7 @@ namespace TALMEBEX.FoodManagementProxyService
                     {
                         _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                        IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                        wf.Authenticate();
+                        this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     }
                     detailProductReadOnlyDatasetEntity = GetDetailProductsReadOnly(fullset);
                 }
@@ -1982,7 +1931,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                detailProductDataset = (DetailProductReadOnlyDatasetEntity)client.GetDetailProduct(sessionId, DPId);
+                detailProductDataset = client.GetDetailProduct(sessionId, DPId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -2019,8 +1968,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     detailProductDataset = GetDetailProduct(DPId);
                 }
                 else
@@ -2063,7 +2011,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                changeFoodRulesDataset = (ChangeFoodRuleDatasetEntity)client.GetChangeFoodRules(sessionId);
+                changeFoodRulesDataset = client.GetChangeFoodRules(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -2100,8 +2048,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     changeFoodRulesDataset = GetChangeFoodRules();
                 }
                 else
@@ -2134,7 +2081,7 @@ namespace TALMEBEX.FoodManagementProxyService
 
         public WICFormulaLevelDatasetEntity GetWICFormulaLevels()
         {
-            WICFormulaLevelDatasetEntity changeFoodRulesDataset = null;
+            WICFormulaLevelDatasetEntity wicFormulaLevelDataset = null;
             FoodManagementServiceClient client = new FoodManagementServiceClient(_endPoint);
 
             try
@@ -2144,7 +2091,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     sessionId = (Guid)_workitem.Items["SessionID"];
                 }
-                changeFoodRulesDataset = (WICFormulaLevelDatasetEntity)client.GetWICFormulaLevels(sessionId);
+                wicFormulaLevelDataset = client.GetWICFormulaLevels(sessionId);
                 client.Close();
             }
             catch (TimeoutException tomEx)
@@ -2163,7 +2110,7 @@ namespace TALMEBEX.FoodManagementProxyService
                             throw;
                     }
                     System.Threading.Thread.Sleep(2000);
-                    changeFoodRulesDataset = GetWICFormulaLevels();
+                    wicFormulaLevelDataset = GetWICFormulaLevels();
                 }
                 else
                 {
@@ -2181,9 +2128,8 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
-                    changeFoodRulesDataset = GetWICFormulaLevels();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
+                    wicFormulaLevelDataset = GetWICFormulaLevels();
                 }
                 else
                     ReThrowException(fex);
@@ -2202,7 +2148,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 MsgBoxResult msgResult = ReThrowException(ex);
                 if (msgResult.Equals(MsgBoxResult.Retry))
                 {
-                    changeFoodRulesDataset = GetWICFormulaLevels();
+                    wicFormulaLevelDataset = GetWICFormulaLevels();
                 }
                 else
                 {
@@ -2210,7 +2156,7 @@ namespace TALMEBEX.FoodManagementProxyService
                     CloseApplication();
                 }
             }
-            return changeFoodRulesDataset;
+            return wicFormulaLevelDataset;
         }
 
         public ChangeFoodRuleDatasetEntity SaveChangeFoodRules(ChangeFoodRuleDatasetEntity entity)
@@ -2262,8 +2208,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -2350,8 +2295,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -2438,8 +2382,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 if (fex.Message.Equals("Session does not exist", StringComparison.CurrentCultureIgnoreCase))
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     Guid sessionId = new Guid();
                     if (_workitem.Items.Contains("SessionID") == true)
                     {
@@ -2526,8 +2469,7 @@ namespace TALMEBEX.FoodManagementProxyService
                 {
                     _workitem.RootWorkItem.Items.Add(true, "SetForLoginAgain");
 
-                    IAuthenticationService wf = this._workitem.Services.Get<IAuthenticationService>(true);
-                    wf.Authenticate();
+                    this._workitem.Services.Get<IAuthenticationService>(true).Authenticate();
                     result = RequestToSendUPCFile(includePricing);
                 }
                 else
