@@ -1,7 +1,5 @@
-// Stand-in for the two members of Microsoft.VisualBasic.dll (the Visual Basic runtime) that this code uses:
+// Stand-in for the one type of Microsoft.VisualBasic.dll (the Visual Basic runtime) that this code uses:
 // Debian's Mono does not ship that assembly. Not the real runtime.
-using System;
-using System.Globalization;
 using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic
@@ -16,19 +14,5 @@ namespace Microsoft.VisualBasic
         Ignore = DialogResult.Ignore,
         Yes = DialogResult.Yes,
         No = DialogResult.No
-    }
-}
-
-namespace Microsoft.VisualBasic.CompilerServices
-{
-    public static class Conversions
-    {
-        // Nothing is False; anything else converts as Convert.ToBoolean does (True/False text, non-zero numbers).
-        public static bool ToBoolean(object Value)
-        {
-            if (Value == null)
-                return false;
-            return Convert.ToBoolean(Value, CultureInfo.CurrentCulture);
-        }
     }
 }

@@ -1,7 +1,6 @@
 namespace TALMEBEX.Proxy.FoodManagement.FoodManagementService {
     using System.Diagnostics;
     using System.Windows.Forms;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
@@ -836,7 +835,7 @@ namespace TALMEBEX.Proxy.FoodManagement.FoodManagementService {
 
         private System.IAsyncResult OnBeginRequestToSendUPCFile(object[] inValues, System.AsyncCallback callback, object asyncState) {
             System.Guid sessionId = (inValues[0] == null) ? default(System.Guid) : ((System.Guid)(inValues[0]));
-            bool includePGPricing = Conversions.ToBoolean(inValues[1]);
+            bool includePGPricing = ((bool)(inValues[1]));
             return this.BeginRequestToSendUPCFile(sessionId, includePGPricing, callback, asyncState);
         }
 
